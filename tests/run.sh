@@ -12,8 +12,8 @@ cd "$(mktemp -d)"; cp "$k" Kepard.exe
 o=$(mono "$u")
 ok start '[ "$o" = "Kepard started" ] && [ "$(ls)" = Kepard.exe ] && cmp -s Kepard.exe "$k"'
 
-cd "$(mktemp -d)"; mono "$u"; r=$?
-ok empty '[ $r = 0 ] && [ -z "$(ls -A)" ]'
+cd "$(mktemp -d)"; e=$(mono "$u" 2>&1); r=$?
+ok empty '[ $r = 1 ] && [ -n "$e" ] && [ -z "$(ls -A)" ]'
 
 echo "$p passed, $f failed"
 [ $f = 0 ]

@@ -21,6 +21,8 @@ namespace Updater
                 p.Start();
 
 		    }catch(Exception ex){
+				Console.Error.WriteLine(ex.Message);
+				Environment.ExitCode = 1;
 		        }
 		}
 	}
